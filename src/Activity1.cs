@@ -32,6 +32,8 @@ namespace McPeSkins {
 			// Every cache user checks useCache. If the folder cannot be created, images and names
 			// are fetched from the network each time and never stored.
 			Java.IO.File dirCache = new Java.IO.File(FilesDir.AbsolutePath + "/cache");
+			// The cache folder is made on the first start, so its absence marks that start.
+			bool blnFirstRun = !dirCache.Exists();
 			dirCache.Mkdirs();
 			
 			if (!dirCache.Exists()) {
@@ -39,7 +41,14 @@ namespace McPeSkins {
 				useCache = false;
 			}
 			
-			viewMain();
+			if (blnFirstRun) {
+				
+				viewFirstRun();
+				
+			} else {
+				
+				viewMain();
+			}
 		}
 		
 		// ********************************************************************************************************************************************
@@ -1751,15 +1760,15 @@ namespace McPeSkins {
 										});
 									}
 
-									// When there is only one page, the first check wins and Prev
-									// is enabled even though the current page is 1.
+									// On the last page only Prev is enabled, and not on page 1, so a
+									// single page leaves both buttons disabled.
 									if (intCurrentPage == intSearchPages) {
 
 										RunOnUiThread(() => {
 
 											try {
 
-												btnPrev.Enabled = true;
+												btnPrev.Enabled = intCurrentPage > 1;
 											} catch {}
 										});
 
@@ -1941,7 +1950,7 @@ namespace McPeSkins {
 
 											try {
 
-												btnPrev.Enabled = true;
+												btnPrev.Enabled = intCurrentPage > 1;
 											} catch {}
 										});
 
@@ -2160,7 +2169,7 @@ namespace McPeSkins {
 
 										try {
 
-											btnPrev.Enabled = true;
+											btnPrev.Enabled = intCurrentPage > 1;
 										} catch {}
 									});
 

@@ -536,7 +536,7 @@ namespace McPeSkins
 			
 			public const int mcpemods = 2130837548;
 			
-			public const int mcpeskins = 2130837549;
+			public const int logo = 2130837549;
 			
 			public const int p0 = 2130837550;
 			
@@ -1389,7 +1389,7 @@ namespace McPeSkins
 		public partial class Id
 		{
 			
-			public const int actionbar = 2131165201;
+			public const int navBar = 2131165201;
 			
 			public const int actionbar_actions = 2131165195;
 			
@@ -1415,25 +1415,25 @@ namespace McPeSkins
 			
 			public const int adView = 2131165216;
 			
-			public const int btnBlocklauncher = 2131165253;
+			public const int skin_btnBlockLauncher = 2131165253;
 			
-			public const int btnPockettool = 2131165254;
+			public const int skin_btnPocketTool = 2131165254;
 			
-			public const int buttonNext = 2131165250;
+			public const int btnSearchNext = 2131165250;
 			
-			public const int buttonOkay = 2131165202;
+			public const int btnMain = 2131165202;
 			
-			public const int buttonPrev = 2131165249;
+			public const int btnSearchPrev = 2131165249;
 			
-			public const int buttonRandom = 2131165223;
+			public const int btnRefresh = 2131165223;
 			
-			public const int buttonSubmit = 2131165235;
+			public const int btnRequestSkinSubmit = 2131165235;
 			
 			public const int custom = 2131165184;
 			
-			public const int editTextEmail = 2131165232;
+			public const int txtRequestSkinEmail = 2131165232;
 			
-			public const int editTextLink = 2131165233;
+			public const int txtRequestSkinLink = 2131165233;
 			
 			public const int header = 2131165226;
 			
@@ -1449,29 +1449,29 @@ namespace McPeSkins
 			
 			public const int icon = 2131165228;
 			
-			public const int imageSearchSkin1 = 2131165243;
+			public const int imgSearch1 = 2131165243;
 			
-			public const int imageSearchSkin2 = 2131165244;
+			public const int imgSearch2 = 2131165244;
 			
-			public const int imageSearchSkin3 = 2131165246;
+			public const int imgSearch3 = 2131165246;
 			
-			public const int imageSearchSkin4 = 2131165247;
+			public const int imgSearch4 = 2131165247;
 			
-			public const int imageSkin1 = 2131165218;
+			public const int imgSkin1 = 2131165218;
 			
-			public const int imageSkin2 = 2131165219;
+			public const int imgSkin2 = 2131165219;
 			
-			public const int imageSkin3 = 2131165221;
+			public const int imgSkin3 = 2131165221;
 			
-			public const int imageSkin4 = 2131165222;
+			public const int imgSkin4 = 2131165222;
 			
-			public const int imageViewHelpMcPeMaps = 2131165209;
+			public const int imgBlockLauncher = 2131165209;
 			
-			public const int imageViewHelpMcPeMods = 2131165210;
+			public const int imgPocketTool = 2131165210;
 			
-			public const int imageViewHelpMcPeSkins = 2131165211;
+			public const int imgMinecraft = 2131165211;
 			
-			public const int imageViewSkinImage = 2131165252;
+			public const int imgSkin = 2131165252;
 			
 			public const int linearLayout1 = 2131165213;
 			
@@ -1483,7 +1483,7 @@ namespace McPeSkins
 			
 			public const int linearLayout6 = 2131165220;
 			
-			public const int linearLayoutImage = 2131165241;
+			public const int layoutImageSearch = 2131165241;
 			
 			public const int linearLayoutImage1 = 2131165242;
 			
@@ -1491,9 +1491,9 @@ namespace McPeSkins
 			
 			public const int linearLayoutImage3 = 2131165248;
 			
-			public const int linearLayoutText = 2131165239;
+			public const int layoutTextSearch = 2131165239;
 			
-			public const int listViewSkins = 2131165240;
+			public const int lstSearch = 2131165240;
 			
 			public const int overflow_spinner = 2131165224;
 			
@@ -1503,37 +1503,37 @@ namespace McPeSkins
 			
 			public const int scrollViewMain = 2131165214;
 			
-			public const int spinnerSearchCategory = 2131165237;
+			public const int spnSearchCategory = 2131165237;
 			
-			public const int spinnerSearchType = 2131165238;
+			public const int spnSearchType = 2131165238;
 			
 			public const int text = 2131165229;
 			
 			public const int textView1 = 2131165234;
 			
-			public const int textViewBlocklauncher = 2131165203;
+			public const int txtBlockLauncher = 2131165203;
 			
 			public const int textViewDescription = 2131165231;
 			
-			public const int textViewDetails = 2131165212;
+			public const int txtInfo = 2131165212;
 			
-			public const int textViewDislikes = 2131165256;
+			public const int txtRating_Negative = 2131165256;
 			
-			public const int textViewLikes = 2131165255;
+			public const int txtRating_Positive = 2131165255;
 			
 			public const int textViewOtherApps = 2131165208;
 			
-			public const int textViewPockettool = 2131165204;
+			public const int txtPocketTool = 2131165204;
 			
-			public const int textViewSkinName = 2131165251;
+			public const int txtName = 2131165251;
 			
-			public const int textViewSubmitSkin = 2131165205;
+			public const int txtRequestSkin = 2131165205;
 			
 			public const int textViewTitle = 2131165230;
 			
-			public const int textViewTroubleErrors = 2131165206;
+			public const int txtTroubleshooting = 2131165206;
 			
-			public const int textViewWebsite = 2131165207;
+			public const int txtCredits = 2131165207;
 			
 			[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 			static Id()
@@ -1556,23 +1556,23 @@ namespace McPeSkins
 			
 			public const int blankspinner = 2130903042;
 			
-			public const int firstRun = 2130903043;
+			public const int layout_firstrun = 2130903043;
 			
-			public const int help = 2130903044;
+			public const int layout_help = 2130903044;
 			
-			public const int helpDetails = 2130903045;
+			public const int layout_help_filled = 2130903045;
 			
-			public const int Main = 2130903046;
+			public const int layout_main = 2130903046;
 			
 			public const int overflowactionbar_item = 2130903047;
 			
 			public const int ptrsharp_header = 2130903048;
 			
-			public const int requestSkin = 2130903049;
+			public const int layout_help_request = 2130903049;
 			
-			public const int search = 2130903050;
+			public const int layout_search = 2130903050;
 			
-			public const int skin = 2130903051;
+			public const int layout_skin = 2130903051;
 			
 			public const int spinneritem = 2130903052;
 			
@@ -1593,7 +1593,7 @@ namespace McPeSkins
 			
 			public const int actionbar_activity_not_found = 2131034116;
 			
-			public const int error_generic = 2131034117;
+			public const int s_BrowserLaunchFailure = 2131034117;
 			
 			public const int firstrun_Description = 2131034119;
 			
@@ -2487,29 +2487,29 @@ namespace McPeSkins
 			
 			public const int search_category = 2131034143;
 			
-			public const int search_famous = 2131034144;
+			public const int Categories_Famous = 2131034144;
 			
-			public const int search_film = 2131034145;
+			public const int Categories_Film = 2131034145;
 			
-			public const int search_game = 2131034146;
+			public const int Categories_Game = 2131034146;
 			
-			public const int search_image = 2131034149;
+			public const int SearchType_Image = 2131034149;
 			
-			public const int search_mob = 2131034147;
+			public const int Categories_Mob = 2131034147;
 			
 			public const int search_next = 2131034151;
 			
-			public const int search_other = 2131034148;
+			public const int Categories_Other = 2131034148;
 			
 			public const int search_previous = 2131034152;
 			
-			public const int search_text = 2131034150;
+			public const int SearchType_Text = 2131034150;
 			
-			public const int skin_alertBlocklauncher = 2131034161;
+			public const int about_needMoreHelp_BlockLauncher = 2131034161;
 			
-			public const int skin_alertHeader = 2131034160;
+			public const int about_title = 2131034160;
 			
-			public const int skin_alertPockettool = 2131034162;
+			public const int about_needMoreHelp_PocketTool = 2131034162;
 			
 			public const int skin_blocklauncher = 2131034153;
 			
@@ -2517,29 +2517,29 @@ namespace McPeSkins
 			
 			public const int skin_like = 2131034156;
 			
-			public const int skin_menuApply = 2131034159;
+			public const int desc_SkinSaveCopy = 2131034159;
 			
-			public const int skin_menuHeader = 2131034158;
+			public const int desc_SkinSaveCopyMenu = 2131034158;
 			
 			public const int skin_pockettool = 2131034154;
 			
 			public const int skin_rate = 2131034155;
 			
-			public const int toast_downloadCompleteBL = 2131034168;
+			public const int skinSave_BlockLauncher = 2131034168;
 			
-			public const int toast_downloadCompleteDL = 2131034169;
+			public const int skinSave_GeneralArea = 2131034169;
 			
-			public const int toast_downloadCompletePT = 2131034167;
+			public const int skinSave_PocketTool = 2131034167;
 			
-			public const int toast_downloadError = 2131034166;
+			public const int skinSave_Failed = 2131034166;
 			
-			public const int toast_requestError = 2131034170;
+			public const int requestSkin_Failed = 2131034170;
 			
-			public const int toast_requestSent = 2131034171;
+			public const int requestSkin_Success = 2131034171;
 			
-			public const int toast_voteError = 2131034165;
+			public const int s_RatingFailed = 2131034165;
 			
-			public const int toast_voteSubmitted = 2131034164;
+			public const int s_Rating = 2131034164;
 			
 			public const int toast_votedAlready = 2131034163;
 			
