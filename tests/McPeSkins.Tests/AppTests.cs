@@ -241,29 +241,24 @@ namespace McPeSkins.Tests {
 		[Fact]
 		public void NavigationDropDownsAndBack() {
 			Launch();
-			Device.Select("navBar", 1);
-			Device.Back();
-			Assert.Equal("layout_main", Device.Layout);
-			Device.Select("navBar", 2);
-			Assert.Equal("layout_help", Device.Layout);
-			Device.Select("navBar", 2);
-			Assert.Equal("layout_search", Device.Layout);
-			Device.Select("navBar", 2);
-			Assert.Equal("layout_help", Device.Layout);
-			Device.Click("txtRequestSkin");
-			Device.Back();
-			Assert.Equal("layout_help", Device.Layout);
-			Device.Select("navBar", 1);
-			Assert.Equal("layout_main", Device.Layout);
-			OpenSkin(1);
-			Device.Select("navBar", 3);
-			Assert.Equal("layout_help", Device.Layout);
-			Device.Click("txtTroubleshooting");
-			Device.Select("navBar", 2);
-			Assert.Equal("layout_search", Device.Layout);
-			OpenSkin(1);
-			Device.Back();
-			Assert.Equal("layout_main", Device.Layout);
+			// Each step: the bar's position to pick, then the screen it leads to ("back" for the Back key).
+			(string step, string screen)[] steps = {
+				("1", "layout_search"), ("back", "layout_main"), ("2", "layout_help"), ("back", "layout_main"),
+				("2", "layout_help"), ("2", "layout_search"), ("2", "layout_help"), ("1", "layout_main"),
+				("2", "layout_help"), ("txtRequestSkin", "layout_help_request"), ("back", "layout_help"),
+				("txtTroubleshooting", "layout_help_filled"), ("3", "layout_help"), ("txtCredits", "layout_help"),
+				("txtPocketTool", "layout_help_filled"), ("2", "layout_search"), ("1", "layout_main"),
+				("imgSkin1", "layout_skin"), ("1", "layout_main"), ("imgSkin2", "layout_skin"), ("back", "layout_main") };
+			foreach ((string step, string screen) in steps) {
+				if (step == "back") {
+					Device.Back();
+				} else if (int.TryParse(step, out int position)) {
+					Device.Select("navBar", position);
+				} else {
+					Device.Click(step);
+				}
+				Assert.Equal(screen, Device.Layout);
+			}
 			Device.Back();
 			Assert.True(Device.Finished);
 		}
