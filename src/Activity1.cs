@@ -351,7 +351,7 @@ namespace McPeSkins {
 			request.Method = "GET";
 			
 			Stream objStream;
-			WebResponse response = request.GetResponse();
+			using WebResponse response = request.GetResponse();
 			objStream = response.GetResponseStream();
 			
 			StreamReader objReader = new StreamReader(objStream);
@@ -406,7 +406,7 @@ namespace McPeSkins {
 				
 				WebRequest objSearchSkins = WebRequest.Create ("http://www.skinhost.example/projects/mcpeskins/"+strVersion+"/searchCat.php?category="+strCategory+"&page="+intCurrentPage.ToString());
 				objSearchSkins.Method = "GET";
-				WebResponse objResponseSearchSkins = objSearchSkins.GetResponse ();
+				using WebResponse objResponseSearchSkins = objSearchSkins.GetResponse ();
 
 				Stream objStreamSearchSkins;
 				objStreamSearchSkins = objResponseSearchSkins.GetResponseStream ();
@@ -529,7 +529,7 @@ namespace McPeSkins {
 				
 				WebRequest objSearchMore = WebRequest.Create ("http://www.skinhost.example/projects/mcpeskins/"+strVersion+"/searchPage.php?category="+strCategory);
 				objSearchMore.Method = "GET";
-				WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
+				using WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
 
 				Stream objStreamSearchMore;
 				objStreamSearchMore = objResponseSearchMore.GetResponseStream ();
@@ -622,13 +622,17 @@ namespace McPeSkins {
 					// Without a writable cache, the image is decoded straight from the HTTP stream
 					// and nothing is stored.
 					Java.Net.URL newurl = new Java.Net.URL("http://www.skinhost.example/projects/mcpeskins/"+strVersion+"/skinPrev.php?id=" + skinId);
-					imgSkin = BitmapFactory.DecodeStream(newurl.OpenStream());
+					using (Stream objStream = newurl.OpenStream()) {
+						imgSkin = BitmapFactory.DecodeStream(objStream);
+					}
 				}
 			
 			} else {
 				
 				Java.Net.URL newurl = new Java.Net.URL("http://www.skinhost.example/projects/mcpeskins/"+strVersion+"/skinPrev.php?id=" + skinId);
-				imgSkin = BitmapFactory.DecodeStream(newurl.OpenStream());
+				using (Stream objStream = newurl.OpenStream()) {
+					imgSkin = BitmapFactory.DecodeStream(objStream);
+				}
 			}
 			
 			// Each decode allocates a full bitmap. The explicit collection keeps memory down while
@@ -687,7 +691,7 @@ namespace McPeSkins {
 
 							objSearchMore.Method = "GET";
 
-							WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
+							using WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
 
 							Stream objStreamSearchMore;
 							objStreamSearchMore = objResponseSearchMore.GetResponseStream ();
@@ -722,7 +726,7 @@ namespace McPeSkins {
 
 						objSearchMore.Method = "GET";
 
-						WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
+						using WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
 
 						Stream objStreamSearchMore;
 						objStreamSearchMore = objResponseSearchMore.GetResponseStream ();
@@ -748,7 +752,7 @@ namespace McPeSkins {
 
 					objSearchMore.Method = "GET";
 
-					WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
+					using WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
 
 					Stream objStreamSearchMore;
 					objStreamSearchMore = objResponseSearchMore.GetResponseStream ();
@@ -795,7 +799,7 @@ namespace McPeSkins {
 
 					objSearchMore.Method = "GET";
 
-					WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
+					using WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
 
 					Stream objStreamSearchMore;
 					objStreamSearchMore = objResponseSearchMore.GetResponseStream ();
@@ -1445,7 +1449,7 @@ namespace McPeSkins {
 										WebRequest objHello = WebRequest.Create ("http://www.skinhost.example/projects/mcpeskins/"+strVersion+"/skinRequest.php?email=" + System.Uri.EscapeDataString(strEmail) + "&link=" + System.Uri.EscapeDataString(strUrl));
 										objHello.Method = "GET";
 
-										WebResponse objResponse = objHello.GetResponse ();
+										using WebResponse objResponse = objHello.GetResponse ();
 
 										Stream objStream;
 										objStream = objResponse.GetResponseStream ();
@@ -1593,6 +1597,7 @@ namespace McPeSkins {
 
 				int intCurrentPage = 1;
 				int intSearchPages = 1;
+				EventHandler<AdapterView.ItemClickEventArgs> lstSearchClick = null;
 				
 				
 				// ** Button ****************************************************************************************************************************
@@ -2261,11 +2266,13 @@ namespace McPeSkins {
 						ListView lstSearch = FindViewById<ListView>(Resource.Id.lstSearch);
 						lstSearch.Adapter = objAdapterSearchType;
 
-						// Every category change adds another ItemClick handler to the same list.
-						lstSearch.ItemClick += delegate (object sender1, AdapterView.ItemClickEventArgs e1) {
+						// Each category change replaces the list's ItemClick handler with one on its own ids.
+						lstSearch.ItemClick -= lstSearchClick;
+						lstSearchClick = delegate (object sender1, AdapterView.ItemClickEventArgs e1) {
 
 							viewSkin(arrSkinIds[e1.Position]);
 						};
+						lstSearch.ItemClick += lstSearchClick;
 					}
 				};
 

@@ -60,6 +60,7 @@ namespace Android.App {
 		
 		public void SetContentView(int layoutResID) {
 			LayoutName = Resources.Name("Layout", layoutResID);
+			Device.Layouts.Add(LayoutName);
 			Content = Resources.Inflate(LayoutName);
 		}
 		

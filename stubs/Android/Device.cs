@@ -20,6 +20,8 @@ namespace Android.App {
 		public static Activity Activity { get; private set; }
 		public static readonly List<string> Toasts = new List<string>();
 		public static readonly List<Intent> Intents = new List<Intent>();
+		// Every layout the activity has set, in order.
+		public static readonly List<string> Layouts = new List<string>();
 		public static AlertDialog Dialog { get; internal set; }
 		public static ContextMenu Menu { get; private set; }
 		
@@ -36,6 +38,7 @@ namespace Android.App {
 			uiThread = System.Threading.Thread.CurrentThread;
 			Toasts.Clear();
 			Intents.Clear();
+			Layouts.Clear();
 			Dialog = null;
 			Menu = null;
 			Type main = app.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);

@@ -207,8 +207,11 @@ namespace McPeSkins.Tests {
 			Assert.Equal(ViewStates.Gone, Device.Find("layoutImageSearch").Visibility);
 			ListView list = Device.Find<ListView>("lstSearch");
 			Assert.Equal("Skin 10", list.Adapter.GetItem(1));
+			Device.Select("spnSearchCategory", 2);
+			Device.Layouts.Clear();
 			Device.Item("lstSearch", 1);
-			Assert.Equal("Skin 10", Text("txtName"));
+			Assert.Equal("Skin 18", Text("txtName"));
+			Assert.Equal(new[] { "layout_skin" }, Device.Layouts);
 		}
 		
 		[Fact]
