@@ -428,9 +428,9 @@ namespace McPeSkins {
 				// semicolons becomes 0, which the callers treat as an empty slot.
 				for (int i=0; i<=sLine.Length-1; i++) {
 
-					string writeLine = sLine.Substring(i, 1);
+					string strChar = sLine.Substring(i, 1);
 
-					if (writeLine == ";") {
+					if (strChar == ";") {
 						
 						// The first id starts out as null rather than an empty string, so a
 						// leading ";" reaches int.Parse with null and the call throws.
@@ -451,7 +451,7 @@ namespace McPeSkins {
 
 					} else {
 
-						strSkinInfo = strSkinInfo + writeLine;
+						strSkinInfo = strSkinInfo + strChar;
 					}
 				}
 			} catch {
@@ -467,9 +467,9 @@ namespace McPeSkins {
 				// every id in the list ends with a semicolon.
 				for (int i=0; i<=strSkinInfoAll.Length-1; i++) {
 
-					string writeLine = strSkinInfoAll.Substring(i, 1);
+					string strChar = strSkinInfoAll.Substring(i, 1);
 
-					if (writeLine == ";") {
+					if (strChar == ";") {
 
 						intCount = intCount + 1;
 					}
@@ -488,9 +488,9 @@ namespace McPeSkins {
 				// last semicolon is ignored.
 				for (int i=0; i<=strSkinInfoAll.Length-1; i++) {
 
-					string writeLine = strSkinInfoAll.Substring(i, 1);
+					string strChar = strSkinInfoAll.Substring(i, 1);
 
-					if (writeLine == ";") {
+					if (strChar == ";") {
 
 						arrSkinIds[intCount2] = int.Parse(strSkinInfoBuilder);
 						strSkinInfoBuilder = "";
@@ -499,7 +499,7 @@ namespace McPeSkins {
 
 					} else {
 
-						strSkinInfoBuilder = strSkinInfoBuilder + writeLine;
+						strSkinInfoBuilder = strSkinInfoBuilder + strChar;
 					}
 				}
 
@@ -554,20 +554,20 @@ namespace McPeSkins {
 
 				for (int i=0; i<=strSkinInfoAll.Length-1; i++) {
 
-					string writeLine = strSkinInfoAll.Substring(i, 1);
+					string strChar = strSkinInfoAll.Substring(i, 1);
 
-					if (writeLine == ";") {
+					if (strChar == ";") {
 
 						intCount = intCount + 1;
 					}
 				}
 
-				double intPagesTotal;
+				double dblPagesTotal;
 				// Both operands are ints, so the division truncates before the value is stored as
 				// a double.
-				intPagesTotal = intCount / 4;
+				dblPagesTotal = intCount / 4;
 
-				intPages = int.Parse(Math.Ceiling(intPagesTotal).ToString());
+				intPages = int.Parse(Math.Ceiling(dblPagesTotal).ToString());
 			}
 			
 			return intPages;
@@ -687,28 +687,28 @@ namespace McPeSkins {
 							string sLine;
 							sLine = null;
 
-							WebRequest objSearchMore = WebRequest.Create ("http://www.skinhost.example/projects/mcpeskins/"+strVersion+"/skinName.php?id=" + skinId);
+							WebRequest objSkinName = WebRequest.Create ("http://www.skinhost.example/projects/mcpeskins/"+strVersion+"/skinName.php?id=" + skinId);
 
-							objSearchMore.Method = "GET";
+							objSkinName.Method = "GET";
 
-							using WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
+							using WebResponse objResponseSkinName = objSkinName.GetResponse ();
 
-							Stream objStreamSearchMore;
-							objStreamSearchMore = objResponseSearchMore.GetResponseStream ();
+							Stream objStreamSkinName;
+							objStreamSkinName = objResponseSkinName.GetResponseStream ();
 
-							StreamReader objReaderSearchMore = new StreamReader (objStreamSearchMore);
-							sLine = objReaderSearchMore.ReadToEnd ();
-							objReaderSearchMore.Close ();
+							StreamReader objReaderSkinName = new StreamReader (objStreamSkinName);
+							sLine = objReaderSkinName.ReadToEnd ();
+							objReaderSkinName.Close ();
 
-							objStreamSearchMore.Close ();
-							objResponseSearchMore.Close ();
+							objStreamSkinName.Close ();
+							objResponseSkinName.Close ();
 
 							// The reply is written to the cache and then read back, so the first
 							// view returns the same single line as later views do from the cache.
-							StreamWriter objWriterSearchMore = new StreamWriter (fileWriteTxt.AbsolutePath);
-							objWriterSearchMore.WriteLine (sLine);
-							objWriterSearchMore.Close ();
-							objWriterSearchMore.Dispose();
+							StreamWriter objWriterSkinName = new StreamWriter (fileWriteTxt.AbsolutePath);
+							objWriterSkinName.WriteLine (sLine);
+							objWriterSkinName.Close ();
+							objWriterSkinName.Dispose();
 							
 							StreamReader objReader = new StreamReader (fileWriteTxt.AbsolutePath);
 							strSkinName = objReader.ReadLine ();
@@ -722,21 +722,21 @@ namespace McPeSkins {
 						string sLine;
 						sLine = null;
 
-						WebRequest objSearchMore = WebRequest.Create ("http://www.skinhost.example/projects/mcpeskins/"+strVersion+"/skinName.php?id=" + skinId);
+						WebRequest objSkinName = WebRequest.Create ("http://www.skinhost.example/projects/mcpeskins/"+strVersion+"/skinName.php?id=" + skinId);
 
-						objSearchMore.Method = "GET";
+						objSkinName.Method = "GET";
 
-						using WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
+						using WebResponse objResponseSkinName = objSkinName.GetResponse ();
 
-						Stream objStreamSearchMore;
-						objStreamSearchMore = objResponseSearchMore.GetResponseStream ();
+						Stream objStreamSkinName;
+						objStreamSkinName = objResponseSkinName.GetResponseStream ();
 
-						StreamReader objReaderSearchMore = new StreamReader (objStreamSearchMore);
-						sLine = objReaderSearchMore.ReadToEnd ();
-						objReaderSearchMore.Close ();
+						StreamReader objReaderSkinName = new StreamReader (objStreamSkinName);
+						sLine = objReaderSkinName.ReadToEnd ();
+						objReaderSkinName.Close ();
 
-						objStreamSearchMore.Close ();
-						objResponseSearchMore.Close ();
+						objStreamSkinName.Close ();
+						objResponseSkinName.Close ();
 						
 						// Without the cache, the whole reply is returned, including any line
 						// breaks.
@@ -748,21 +748,21 @@ namespace McPeSkins {
 					string sLine;
 					sLine = null;
 
-					WebRequest objSearchMore = WebRequest.Create ("http://www.skinhost.example/projects/mcpeskins/"+strVersion+"/skinName.php?id=" + skinId);
+					WebRequest objSkinName = WebRequest.Create ("http://www.skinhost.example/projects/mcpeskins/"+strVersion+"/skinName.php?id=" + skinId);
 
-					objSearchMore.Method = "GET";
+					objSkinName.Method = "GET";
 
-					using WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
+					using WebResponse objResponseSkinName = objSkinName.GetResponse ();
 
-					Stream objStreamSearchMore;
-					objStreamSearchMore = objResponseSearchMore.GetResponseStream ();
+					Stream objStreamSkinName;
+					objStreamSkinName = objResponseSkinName.GetResponseStream ();
 
-					StreamReader objReaderSearchMore = new StreamReader (objStreamSearchMore);
-					sLine = objReaderSearchMore.ReadToEnd ();
-					objReaderSearchMore.Close ();
+					StreamReader objReaderSkinName = new StreamReader (objStreamSkinName);
+					sLine = objReaderSkinName.ReadToEnd ();
+					objReaderSkinName.Close ();
 
-					objStreamSearchMore.Close ();
-					objResponseSearchMore.Close ();
+					objStreamSkinName.Close ();
+					objResponseSkinName.Close ();
 						
 					strSkinName = sLine;
 				}
@@ -795,21 +795,21 @@ namespace McPeSkins {
 				// failure.
 				try {
 				
-					WebRequest objSearchMore = WebRequest.Create (strUrl);
+					WebRequest objRating = WebRequest.Create (strUrl);
 
-					objSearchMore.Method = "GET";
+					objRating.Method = "GET";
 
-					using WebResponse objResponseSearchMore = objSearchMore.GetResponse ();
+					using WebResponse objResponseRating = objRating.GetResponse ();
 
-					Stream objStreamSearchMore;
-					objStreamSearchMore = objResponseSearchMore.GetResponseStream ();
+					Stream objStreamRating;
+					objStreamRating = objResponseRating.GetResponseStream ();
 
-					StreamReader objReaderSearchMore = new StreamReader (objStreamSearchMore);
-					objReaderSearchMore.ReadToEnd ();
-					objReaderSearchMore.Close ();
+					StreamReader objReaderRating = new StreamReader (objStreamRating);
+					objReaderRating.ReadToEnd ();
+					objReaderRating.Close ();
 
-					objStreamSearchMore.Close ();
-					objResponseSearchMore.Close ();
+					objStreamRating.Close ();
+					objResponseRating.Close ();
 					
 					RunOnUiThread(() => Android.Widget.Toast.MakeText(this, Resources.GetString(Resource.String.s_Rating), Android.Widget.ToastLength.Short).Show() );
 					
@@ -1446,10 +1446,10 @@ namespace McPeSkins {
 										
 										// Both values are escaped because they go into the query
 										// string.
-										WebRequest objHello = WebRequest.Create ("http://www.skinhost.example/projects/mcpeskins/"+strVersion+"/skinRequest.php?email=" + System.Uri.EscapeDataString(strEmail) + "&link=" + System.Uri.EscapeDataString(strUrl));
-										objHello.Method = "GET";
+										WebRequest objRequest = WebRequest.Create ("http://www.skinhost.example/projects/mcpeskins/"+strVersion+"/skinRequest.php?email=" + System.Uri.EscapeDataString(strEmail) + "&link=" + System.Uri.EscapeDataString(strUrl));
+										objRequest.Method = "GET";
 
-										using WebResponse objResponse = objHello.GetResponse ();
+										using WebResponse objResponse = objRequest.GetResponse ();
 
 										Stream objStream;
 										objStream = objResponse.GetResponseStream ();
@@ -2219,9 +2219,9 @@ namespace McPeSkins {
 
 						for (int i=0; i<=strSkinInfoAll.Length-1; i++) {
 
-							string writeLine = strSkinInfoAll.Substring(i, 1);
+							string strChar = strSkinInfoAll.Substring(i, 1);
 
-							if (writeLine == ";") {
+							if (strChar == ";") {
 
 								intCount = intCount + 1;
 							}
@@ -2241,9 +2241,9 @@ namespace McPeSkins {
 
 						for (int i=0; i<=strSkinInfoAll.Length-1; i++) {
 
-							string writeLine = strSkinInfoAll.Substring(i, 1);
+							string strChar = strSkinInfoAll.Substring(i, 1);
 
-							if (writeLine == ";") {
+							if (strChar == ";") {
 
 								arrSkinIds[intCount2] = int.Parse(strSkinInfoBuilder);
 								// skinName may hit the network for ids it cannot find in the
@@ -2255,22 +2255,22 @@ namespace McPeSkins {
 
 							} else {
 
-								strSkinInfoBuilder = strSkinInfoBuilder + writeLine;
+								strSkinInfoBuilder = strSkinInfoBuilder + strChar;
 							}
 						}
 
-						ArrayAdapter<string> objAdapterSearchType =
+						ArrayAdapter<string> objAdapterSkinNames =
 							new ArrayAdapter<string> (this, 
 								Android.Resource.Layout.SimpleListItem1, arrSkinInfo);
 
 						ListView lstSearch = FindViewById<ListView>(Resource.Id.lstSearch);
-						lstSearch.Adapter = objAdapterSearchType;
+						lstSearch.Adapter = objAdapterSkinNames;
 
 						// Each category change replaces the list's ItemClick handler with one on its own ids.
 						lstSearch.ItemClick -= lstSearchClick;
-						lstSearchClick = delegate (object sender1, AdapterView.ItemClickEventArgs e1) {
+						lstSearchClick = delegate (object sender, AdapterView.ItemClickEventArgs args) {
 
-							viewSkin(arrSkinIds[e1.Position]);
+							viewSkin(arrSkinIds[args.Position]);
 						};
 						lstSearch.ItemClick += lstSearchClick;
 					}
@@ -2377,8 +2377,8 @@ namespace McPeSkins {
 						alert.SetTitle(Resources.GetString(Resource.String.about_title));
 						alert.SetMessage(Resources.GetString(Resource.String.about_needMoreHelp_BlockLauncher));
 
-						alert.SetNegativeButton("No", (param0, param1) => { });
-						alert.SetPositiveButton("Yes", (param0, param1) => { viewHelpDetailed("help_blocklauncher"); });
+						alert.SetNegativeButton("No", (sender, args) => { });
+						alert.SetPositiveButton("Yes", (sender, args) => { viewHelpDetailed("help_blocklauncher"); });
 
 						alert.Show();
 
@@ -2406,8 +2406,8 @@ namespace McPeSkins {
 										alert.SetTitle(Resources.GetString(Resource.String.about_title));
 										alert.SetMessage(Resources.GetString(Resource.String.about_needMoreHelp_PocketTool));
 
-										alert.SetNegativeButton("No", (param0, param1) => { });
-										alert.SetPositiveButton("Yes", (param0, param1) => { viewHelpDetailed("help_pockettool"); });
+										alert.SetNegativeButton("No", (sender, args) => { });
+										alert.SetPositiveButton("Yes", (sender, args) => { viewHelpDetailed("help_pockettool"); });
 
 										alert.Show();
 									});
