@@ -504,7 +504,6 @@ namespace McPeSkins {
 				}
 
 				int intLookup;
-				intLookup=0;
 
 				intLookup = (intCurrentPage - 1) * 4;
 
@@ -567,7 +566,7 @@ namespace McPeSkins {
 				// a double.
 				dblPagesTotal = intCount / 4;
 
-				intPages = int.Parse(Math.Ceiling(dblPagesTotal).ToString());
+				intPages = (int)Math.Ceiling(dblPagesTotal);
 			}
 			
 			return intPages;
@@ -1243,8 +1242,7 @@ namespace McPeSkins {
 				
 								try {
 							
-									ImageView imgSkin = null;
-									imgSkin = (ImageView)FindViewById<ImageView>(Resource.Id.imgSkin1);
+									ImageView imgSkin = FindViewById<ImageView>(Resource.Id.imgSkin1);
 									imgSkin.SetImageBitmap(imgSkin1);
 									// The click handlers are added again on every refresh.
 									// Handlers from earlier refreshes stay attached, so one tap
@@ -1260,8 +1258,7 @@ namespace McPeSkins {
 				
 								try {
 							
-									ImageView imgSkin = null;
-									imgSkin = (ImageView)FindViewById<ImageView>(Resource.Id.imgSkin2);
+									ImageView imgSkin = FindViewById<ImageView>(Resource.Id.imgSkin2);
 									imgSkin.SetImageBitmap(imgSkin2);
 									imgSkin.Click += delegate {
 										viewSkin(intId + 1);
@@ -1274,8 +1271,7 @@ namespace McPeSkins {
 				
 								try {
 							
-									ImageView imgSkin = null;
-									imgSkin = (ImageView)FindViewById<ImageView>(Resource.Id.imgSkin3);
+									ImageView imgSkin = FindViewById<ImageView>(Resource.Id.imgSkin3);
 									imgSkin.SetImageBitmap(imgSkin3);
 									imgSkin.Click += delegate {
 										viewSkin(intId + 2);
@@ -1288,8 +1284,7 @@ namespace McPeSkins {
 				
 								try {
 							
-									ImageView imgSkin = null;
-									imgSkin = (ImageView)FindViewById<ImageView>(Resource.Id.imgSkin4);
+									ImageView imgSkin = FindViewById<ImageView>(Resource.Id.imgSkin4);
 									imgSkin.SetImageBitmap(imgSkin4);
 									imgSkin.Click += delegate {
 										viewSkin(intId + 3);
@@ -1373,29 +1368,25 @@ namespace McPeSkins {
 
 							try {
 								
-								ImageView imgView1 = null;
-								imgView1 = FindViewById<ImageView>(Resource.Id.imgSkin1);
+								ImageView imgView1 = FindViewById<ImageView>(Resource.Id.imgSkin1);
 								imgView1.Click += delegate {
 									viewSkin(intId);
 								};
 								imgView1.Dispose();
 
-								ImageView imgView2 = null;
-								imgView2 = FindViewById<ImageView>(Resource.Id.imgSkin2);
+								ImageView imgView2 = FindViewById<ImageView>(Resource.Id.imgSkin2);
 								imgView2.Click += delegate {
 									viewSkin(intId + 1);
 								};
 								imgView2.Dispose();
 
-								ImageView imgView3 = null;
-								imgView3 = FindViewById<ImageView>(Resource.Id.imgSkin3);
+								ImageView imgView3 = FindViewById<ImageView>(Resource.Id.imgSkin3);
 								imgView3.Click += delegate {
 									viewSkin(intId + 2);
 								};
 								imgView3.Dispose();
 
-								ImageView imgView4 = null;
-								imgView4 = FindViewById<ImageView>(Resource.Id.imgSkin4);
+								ImageView imgView4 = FindViewById<ImageView>(Resource.Id.imgSkin4);
 								imgView4.Click += delegate {
 									viewSkin(intId + 3);
 								};
