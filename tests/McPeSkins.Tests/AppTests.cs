@@ -89,7 +89,7 @@ namespace McPeSkins.Tests {
 			Directory.Delete(device, true);
 		}
 		
-		// ** Jobs
+		// ** What the app does
 		
 		[Fact]
 		public void FirstStartShowsWelcomeWhoseOkLeadsHome_LaterStartsOpenHome() {
